@@ -1,15 +1,12 @@
-// The start: plays Unity's part in the home scene, then presses each button named on the command line, a frame each.
+// The start: plays Unity's part, pressing each button named on the command line, a frame each.
 using System.Collections;
 using System.Reflection;
 using UnityEngine;
 
 class HomeScene {
 	static void Main (string[] buttons) {
-		home_manager home = new home_manager ();
-		foreach (FieldInfo field in typeof (home_manager).GetFields ())
-			if (field.FieldType == typeof (GameObject))
-				field.SetValue (home, new GameObject { name = field.Name });
-		jsondata json = new jsondata ();
+		var home = new home_manager { ExitCanvas = new GameObject { name = "ExitCanvas" }, ThemeCanvas = new GameObject { name = "ThemeCanvas" }, RateCanvas = new GameObject { name = "RateCanvas" } };
+		var json = new jsondata ();
 		Send (json, "Awake");
 		Send (home, "Start");
 		Send (json, "Start");

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and its Android bridge: each member writes to the console what the engine or the device was asked.
+// Stand-in for Unity and its Android bridge: each member writes what the engine or the device was asked.
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public static void print (object message) => Console.WriteLine (message);
@@ -9,9 +9,9 @@ namespace UnityEngine {
 	}
 	public static class PlayerPrefs {
 		static string folder = Directory.CreateDirectory (AppContext.BaseDirectory + "PlayerPrefs").FullName + "/";
-		public static int GetInt (string key, int defaultValue = 0) => File.Exists (folder + key) ? int.Parse (File.ReadAllText (folder + key)) : defaultValue;
+		public static int GetInt (string key, int defaultValue = 0) => int.TryParse (GetString (key), out int value) ? value : defaultValue;
 		public static string GetString (string key) => File.Exists (folder + key) ? File.ReadAllText (folder + key) : "";
-		public static void SetInt (string key, int value) => File.WriteAllText (folder + key, value.ToString ());
+		public static void SetInt (string key, int value) => SetString (key, value.ToString ());
 		public static void SetString (string key, string value) => File.WriteAllText (folder + key, value);
 		public static void DeleteKey (string key) => File.Delete (folder + key);
 	}
@@ -29,10 +29,7 @@ namespace UnityEngine {
 		string className;
 		public AndroidJavaObject (string className, params object[] args) => this.className = className;
 		public void Call (string method, params object[] args) => Console.WriteLine (className + "." + method + " " + string.Join (" ", args));
-		public T Call<T> (string method, params object[] args) {
-			Call (method, args);
-			return default;
-		}
+		public T Call<T> (string method, params object[] args) { Call (method, args); return default; }
 		public T GetStatic<T> (string field) => (T)(object)new AndroidJavaObject (field);
 		public override string ToString () => className;
 	}
