@@ -25,6 +25,7 @@ public class jsondata : MonoBehaviour
 		string url = "http://config.example/gameads/piano.json"; 
 		WWW www = new WWW (url); 
 		yield return www; 
+		if (www.text == "") yield break;
 		var data = JSON.Parse(www.text); 
 		string action= data["menu"]["items"].Value;
 		string status = data["menu"]["status"].Value;
