@@ -27,7 +27,6 @@ public class jsondata : MonoBehaviour
 		yield return www; 
 		if (www.text == "") yield break;
 		var data = JSON.Parse(www.text); 
-		string action= data["menu"]["items"].Value;
 		string status = data["menu"]["status"].Value;
 		PlayerPrefs.SetString ("status",status);
 
